@@ -1,0 +1,34 @@
+using System;
+using System.Diagnostics;
+namespace SyveZa
+{
+    internal class Program
+    {
+        private static void Main(string[] args)//Truyền mảng kiểu string (tức chuỗi) các tham số
+        {
+            // Upload 
+            string upload = "s3 sync VRBackups s3://docs-backup-bucket";
+            // Download
+            String download = "s3 sync s3://docs-backup-bucket VRBackups";
+
+            // "aws" is found through PATH, and the relative VRBackups folder resolves against the
+            // current working directory.
+            string exePath = @"aws";
+
+            // Process.Start returns without waiting, so the upload and the download run at the
+            // same time, and either may finish first.
+            System.Diagnostics.Process.Start(exePath, upload);
+            Console.Write("Thuc hien tai len");
+            System.Diagnostics.Process.Start(exePath, download);
+            Console.Write("\n");
+            Console.Write("Thuc hien tai xuong");
+            Console.Write("\n");
+            Console.Write("---------------------------");
+            Console.Write("\n");
+            Console.Write("Bam phim bat ky de ket thuc");
+
+            // waits user to respond before shutting down.
+            Console.ReadKey();
+        }
+    }   
+}
