@@ -15,9 +15,8 @@ namespace SyveZa
             // current working directory.
             string exePath = @"aws";
 
-            // Process.Start returns without waiting, so the upload and the download run at the
-            // same time, and either may finish first.
-            System.Diagnostics.Process.Start(exePath, upload);
+            // The upload ends before the download starts, so the bucket's older copy can't overwrite a local edit.
+            System.Diagnostics.Process.Start(exePath, upload).WaitForExit();
             Console.Write("Thuc hien tai len");
             System.Diagnostics.Process.Start(exePath, download);
             Console.Write("\n");
